@@ -1,7 +1,7 @@
 /*
- * A caller's part for each job of the library: default settings, a new session, SetData with the
- * caller's own lists, and one seller profile read from the user JSON file named by the first
- * argument. Prints what the library's classes hold after each step.
+ * Uses the library as a caller would: default settings, a new session, SetData with the caller's
+ * own lists, and one seller profile read from the user JSON file named by the first argument.
+ * Prints what the library's classes hold after each of these.
  */
 using System;
 using System.Collections.Generic;
